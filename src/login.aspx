@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="login.aspx.cs" Inherits="WebApplication1.login" %>
+<!DOCTYPE html>
+<html>
+<head><title>Login</title></head>
+<body>
+    <form runat="server">
+        <input name="username" />
+        <input name="password" type="password" />
+        <input name="remember" type="checkbox" />
+        <input type="submit" value="Login" />
+    </form>
+</body>
+</html>
