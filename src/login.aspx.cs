@@ -10,7 +10,10 @@ namespace WebApplication1
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (IsPostBack)
+            {
+                loginuser(Request.Form["username"], Request.Form["password"], Request.Form["remember"] != null);
+            }
         }
         [WebMethod]
         public void loginuser(string username, string password, bool remember)
