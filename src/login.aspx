@@ -1,7 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="login.aspx.cs" Inherits="WebApplication1.login" %>
 <!DOCTYPE html>
 <html>
-<head><title>Login</title></head>
 <body>
     <form runat="server">
         <input name="username" />
