@@ -36,19 +36,19 @@ namespace WebApplication1
         [WebMethod]
         public static string login_user(string username, string password, bool remember)
         {
-            string massage = "";
+            string message = "";
             string correctUsername = "username";
             string correctPassword = "123456";
             // One of the two branches always matches, so the empty default is never returned.
             if (username == correctUsername && password == correctPassword)
             {
-                massage = "Wellcom";
+                message = "Wellcom";
             }
             else if (username != correctUsername || password != correctPassword)
             {
-                massage = "Username or password is incorrect!Please Try again";
+                message = "Username or password is incorrect!Please Try again";
             }
-            return massage;
+            return message;
         }
     }
 }
